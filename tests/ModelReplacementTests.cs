@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 namespace ModelReplacement
@@ -12,6 +13,18 @@ namespace ModelReplacement
             Assets.PopulateAssets();
             Assert.NotNull(first);
             Assert.Same(first, Assets.MainAssetBundle);
+        }
+
+        [Fact]
+        public void EachSuitPutsOnItsOwnModel()
+        {
+            new GameObject("BepInEx").AddComponent(typeof(Plugin));
+            var suits = new[] { "MymelAiri", "KuromiEna", "KittyMiku", "PochacoToya", "KeroppiKasa", "CinnaRollEmu", "PurinSaki", "CinnaRollEmu_", "MymelAiri_", "KittyMiku_" };
+            foreach (var suit in suits)
+            {
+                // The twins with a trailing underscore load the same model as the suit without it.
+                Assert.Equal(suit.TrimEnd('_'), ModelReplacementAPI.PutOnSuit(new GameObject("Player"), suit).replacementModel.name);
+            }
         }
     }
 }
